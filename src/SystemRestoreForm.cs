@@ -431,7 +431,7 @@ namespace SystemRestore
                     else
                     {
 
-                        lblNewPOintText.Text = SystemRestoreForm.RemoteSystem + " has been sucessfully restore";
+                        lblNewPOintText.Text = SystemRestoreForm.selectedSystemName + " has been sucessfully restore";
                     }
                     lblWelcome.Text = "Restoration completd";
                 }
@@ -447,7 +447,7 @@ namespace SystemRestore
                     else
                     {
 
-                        lblNewPOintText.Text = SystemRestoreForm.RemoteSystem + " has not been sucessfully restore";
+                        lblNewPOintText.Text = SystemRestoreForm.selectedSystemName + " has not been sucessfully restore";
                     }
                     lblWelcome.Text = "Restoration Error";
                 }

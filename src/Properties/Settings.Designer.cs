@@ -10,5 +10,14 @@ namespace SystemRestore.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("255.255.255.255")]
+        public string WakeOnLanAddress {
+            get {
+                return ((string)(this["WakeOnLanAddress"]));
+            }
+        }
     }
 }

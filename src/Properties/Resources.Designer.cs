@@ -1,0 +1,35 @@
+namespace SystemRestore.Properties {
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("SystemRestore.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap IndicatorBig {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("IndicatorBig")));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap pleasewait {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("pleasewait")));
+            }
+        }
+    }
+}
