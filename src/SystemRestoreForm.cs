@@ -210,8 +210,8 @@ namespace SystemRestore
         {
             lstRestorePoints.Items.Clear();
             lbldate.Text = dateFromTable.ToLongDateString();
-            // SetDate can raise DateChanged, which calls back here with the same date. The nested
-            // call finds the date unchanged, so the list is filled twice at most.
+            // SetDate can raise DateChanged with the same date (Mono does on every call); the
+            // handler skips the date that lbldate already shows, so this does not recurse.
             mntCalRestoreDates.SetDate(dateFromTable);
             // Kept as ToString text so btnRestoringNext can compare it with the Date cell text in
             // the same culture.
@@ -335,7 +335,8 @@ namespace SystemRestore
         private void mntCalRestoreDates_DateChanged(object sender, DateRangeEventArgs e)
         {
             // MaxSelectionCount is 1, so e.Start is the single selected day.
-            populateListview(e.Start);
+            if (e.Start.ToLongDateString() != lbldate.Text)
+                populateListview(e.Start);
         }
 
         private void btnResNext_Click(object sender, EventArgs e)

@@ -20,11 +20,15 @@ namespace SystemRestore.Tests
         public const string Remote = "REMOTE1";
         public readonly string Root = Path.Combine(Path.GetTempPath(), "network-" + Guid.NewGuid().ToString("N"));
 
+        private readonly string workingDirectory = Environment.CurrentDirectory;
+
+        /// <summary>Also the working directory, where WakeOnLan keeps MACAddress.xml.</summary>
         public Network()
         {
             Directory.CreateDirectory(Computer(Environment.MachineName));
             Directory.CreateDirectory(Computer(Remote));
             Environment.SetEnvironmentVariable("WINDOWS_NETWORK", Root);
+            Environment.CurrentDirectory = Root;
         }
 
         public string Computer(string name)
@@ -36,6 +40,7 @@ namespace SystemRestore.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            Environment.CurrentDirectory = workingDirectory;
             Directory.Delete(Root, true);
         }
     }
@@ -65,14 +70,22 @@ namespace SystemRestore.Tests
         public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> texts = new List<string>();
+            Respond(action, "MessageBoxForm", box =>
+            {
+                texts.Add(Get<string>(box, "msgbox_text"));
+                box.DialogResult = answer;
+            });
+            return texts;
+        }
+
+        /// <summary>Runs the action and has respond close each modal form of that type that it shows.</summary>
+        public static void Respond(Action action, string formType, Action<Form> respond)
+        {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None))
-                {
-                    texts.Add(Get<string>(box, "msgbox_text"));
-                    box.DialogResult = answer;
-                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == formType && f.Visible && f.DialogResult == DialogResult.None).ToList())
+                    respond(form);
             };
             timer.Start();
             try
@@ -83,7 +96,6 @@ namespace SystemRestore.Tests
             {
                 timer.Dispose();
             }
-            return texts;
         }
 
         /// <summary>Pumps this thread's messages until the form's background worker has completed.</summary>
