@@ -60,7 +60,7 @@ namespace SystemRestore
             return restorePoints.DefaultView.ToTable();
         }
 
-        /// <summary>An application-install point (type 12, begin event 100); true when WMI returns 0.</summary>
+        /// <summary>A modify-settings point (type 12, begin event 100); true when WMI returns 0.</summary>
         public static bool CreateRestorePoint(ManagementScope oScope, string description)
         {
             ManagementClass oClass = new ManagementClass(oScope, new ManagementPath("SystemRestore"), new ObjectGetOptions());
@@ -89,6 +89,7 @@ namespace SystemRestore
         /// <summary>Calls the Win32_OperatingSystem method named by option, such as Reboot or Shutdown.</summary>
         public static void restartSystem(ManagementScope oScope, string option)
         {
+            oScope.Options.EnablePrivileges = true;
             ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oScope, new ObjectQuery("SELECT * FROM Win32_OperatingSystem"));
             foreach (ManagementObject oSystem in oSearcher.Get())
             {

@@ -17,6 +17,7 @@ namespace System.Management
     {
         public string Username { get; set; }
         public string Password { get; set; }
+        public bool EnablePrivileges { get; set; }
     }
 
     public class ObjectGetOptions
@@ -73,7 +74,10 @@ namespace System.Management
                 parts.RemoveAt(0);
             }
             nameSpace = string.Join("/", parts);
+            Options = options ?? new ConnectionOptions();
         }
+
+        public ConnectionOptions Options { get; set; }
 
         public void Connect()
         {
@@ -293,7 +297,10 @@ namespace System.Management
         }
     }
 
-    /// <summary>The WMI methods that the project calls, on the stored instances.</summary>
+    /// <summary>
+    /// The WMI methods that the project calls, on the stored instances. As on Windows, Reboot
+    /// answers 1314 (privilege not held) unless the scope's options enable privileges.
+    /// </summary>
     internal static class Methods
     {
         internal static ManagementBaseObject Invoke(ManagementScope scope, string className, string methodName, ManagementBaseObject inParameters, ManagementObject instance)
@@ -315,6 +322,11 @@ namespace System.Management
                     result = Install(scope, Convert.ToString(inParameters["PackageLocation"], CultureInfo.InvariantCulture));
                     break;
                 case "win32_operatingsystem.reboot":
+                    if (!scope.Options.EnablePrivileges)
+                    {
+                        result = 1314;
+                        break;
+                    }
                     instance["LastBootUpTime"] = ManagementDateTimeConverter.ToDmtfDateTime(DateTime.Now);
                     instance.Put();
                     result = 0;
