@@ -247,12 +247,16 @@ namespace SystemRestore
             // 
             // workerGetFiles
             // 
+            this.workerGetFiles.WorkerReportsProgress = true;
             this.workerGetFiles.DoWork += new System.ComponentModel.DoWorkEventHandler(this.workerGetFiles_DoWork);
+            this.workerGetFiles.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.workerGetFiles_ProgressChanged);
             this.workerGetFiles.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.workerGetFiles_RunWorkerCompleted);
             // 
             // WorkerInstall
             // 
+            this.WorkerInstall.WorkerReportsProgress = true;
             this.WorkerInstall.DoWork += new System.ComponentModel.DoWorkEventHandler(this.WorkerInstall_DoWork);
+            this.WorkerInstall.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.WorkerInstall_ProgressChanged);
             this.WorkerInstall.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.WorkerInstall_RunWorkerCompleted);
             // 
             // statusStripINstall

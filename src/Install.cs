@@ -26,7 +26,7 @@ namespace SystemRestore
             // this machine's name (ignoring case), or if it matches FormMain.IpGlobal. Such
             // connections use no credentials, since WMI rejects user credentials on local
             // connections.
-            if ((rbtnLocl.Checked == true) || (txtRemote.Text.ToUpper() == System.Environment.MachineName.ToString().ToUpper()) || (txtRemote.Text.Trim() == FormMain.IpGlobal))
+            if ((rbtnLocl.Checked == true) || (txtRemote.Text.Trim().ToUpper() == System.Environment.MachineName.ToString().ToUpper()) || (txtRemote.Text.Trim() == FormMain.IpGlobal))
             {
                 oscope = new ManagementScope("\\root\\cimv2");
 
@@ -102,9 +102,10 @@ namespace SystemRestore
                     // new file is picked.
                     txtPath.Clear();
                     txtPath.Select();
+                    lvInstall.Items.Clear();
                     lblProgress.Visible = true;    
                     lblFilesProgress.Visible = true;
-                    workerGetFiles.RunWorkerAsync();         
+                    workerGetFiles.RunWorkerAsync(txtDrive.Text);         
                 }
             }
         }
@@ -131,8 +132,7 @@ namespace SystemRestore
         {        
             try
             {
-                lvInstall.Items.Clear();
-                Drive = txtDrive.Text.Trim().ToString() + ":";
+                Drive = e.Argument.ToString().Trim() + ":";
                 // Escapes backslashes and single quotes for the WQL string literal. For example,
                 // "C" entered gives Drive = 'C:'.
                 ObjectQuery getFilesQuery = new ObjectQuery("SELECT * FROM CIM_DataFile WHERE Drive = '" + Drive.Replace("\\", "\\\\").Replace("'", "\\'") + "' AND Extension = 'msi'");
@@ -149,7 +149,7 @@ namespace SystemRestore
                         lvii.Text = RemoteEntries["FileName"].ToString();
                         lvii.SubItems.Add(RemoteEntries["Path"].ToString());
                         lvii.ImageIndex = 0;
-                        lvInstall.Items.Add(lvii);
+                        workerGetFiles.ReportProgress(0, lvii);
                     }
                     catch (Exception)
                     {
@@ -162,6 +162,14 @@ namespace SystemRestore
             {
                 MessageBox.Show("operating System Not Supported",ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
+        }
+
+        /// <summary>
+        /// Adds a found file on the form's thread.
+        /// </summary>
+        private void workerGetFiles_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            lvInstall.Items.Add((ListViewItem)e.UserState);
         }
 
         /// <summary>
@@ -199,7 +207,7 @@ namespace SystemRestore
             }
             else
             {
-                WorkerInstall.RunWorkerAsync();
+                WorkerInstall.RunWorkerAsync(txtPath.Text);
             }
 
         }
@@ -216,7 +224,7 @@ namespace SystemRestore
                 ManagementBaseObject installParam = manClassInstall.GetMethodParameters("Install");
                 // CIM_DataFile's FileName has no extension, so it is added back to build the
                 // package location.
-                string Exename = txtPath.Text + ".msi";
+                string Exename = e.Argument + ".msi";
                 installParam["AllUsers"] = true;
                 installParam["Options"] = " ";
                 installParam["PackageLocation"] = Exename;
@@ -224,7 +232,7 @@ namespace SystemRestore
                 ManagementBaseObject installresult =
                    manClassInstall.InvokeMethod("Install", installParam, null);
                 string ReturnCode = installresult["ReturnValue"].ToString();
-                tsslInstall.Visible = false;
+                WorkerInstall.ReportProgress(0);
                 // Only 0 and 1707 count as success. The codes in the next branch offer a restart,
                 // and any other code is reported as a failure.
                 if ((ReturnCode == "1707") || (ReturnCode == "0"))
@@ -249,11 +257,19 @@ namespace SystemRestore
             }
             catch (Exception ex)
             {
-                tsslInstall.Visible = false;
+                WorkerInstall.ReportProgress(0);
                 MessageBox.Show("Not supported for this operation",ex.Message, MessageBoxButtons.OK,MessageBoxIcon.Stop);
             }
 
 
+        }
+
+        /// <summary>
+        /// Hides the wait label on the form's thread when the install call has ended.
+        /// </summary>
+        private void WorkerInstall_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            tsslInstall.Visible = false;
         }
 
         /// <summary>

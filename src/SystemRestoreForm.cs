@@ -89,7 +89,7 @@ namespace SystemRestore
         /// </summary>
         protected void managemtConnection()
         {
-            if (rbtnLocalSystem.Checked || txtRemotesystem.Text.ToUpper() == localHost.ToUpper() || txtRemotesystem.Text.Trim() == IPGlobal)
+            if (rbtnLocalSystem.Checked || txtRemotesystem.Text.Trim().ToUpper() == localHost.ToUpper() || txtRemotesystem.Text.Trim() == IPGlobal)
             {
 
                     // The local scopes carry no server prefix and no credentials.

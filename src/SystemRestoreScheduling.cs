@@ -14,8 +14,8 @@ namespace SystemRestore
         private int ConvertDaysToSeconds(double days)
         {
             // Day counts become whole seconds: 1.5 days gives 129600. Convert.ToInt32 rounds to
-            // the nearest integer. More than about 24855 days overflows Int32, and the caught
-            // exception makes the result 0.
+            // the nearest integer. More than about 24855 days overflows Int32, and the
+            // OverflowException goes on to the caller.
             int seconds = 0;
             try
             {
@@ -23,6 +23,7 @@ namespace SystemRestore
             }
             catch (Exception)
             {
+                throw;
             }
             return seconds;
         }
@@ -60,8 +61,9 @@ namespace SystemRestore
                     txtDiskPercent.Text = oReturn["DiskPercent"].ToString();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Failed", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -106,23 +108,28 @@ namespace SystemRestore
                 {
                     try
                     {
-                        // A non-numeric entry throws here, so Put is skipped for this instance.
+                        // A non-numeric entry throws here, so Put is skipped, the error is shown
+                        // and the form stays open.
                         oReturn["RPGlobalInterval"] = ConvertDaysToSeconds(Convert.ToDouble(txtRPGlobalinteraval.Text.Trim()));
                         oReturn["RPLifeInterval"] = ConvertDaysToSeconds(Convert.ToDouble(txtRPLifeInteraval.Text.Trim()));
                         oReturn["RPSessionInterval"] = txtRPSession.Text.Trim();
                         oReturn["DiskPercent"] = txtDiskPercent.Text.Trim();
                         oReturn.Put();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "Failed", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        return;
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Failed", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
             }
-            // This runs after a caught failure too, so the form closes whether or not Put
-            // succeeded.
+            // Reached only when no failure was caught, so the form closes once the settings are
+            // written.
             this.Close();
         }
 

@@ -164,7 +164,9 @@ namespace SystemRestore
             // 
             // WorkerMAc
             // 
+            this.WorkerMAc.WorkerReportsProgress = true;
             this.WorkerMAc.DoWork += new System.ComponentModel.DoWorkEventHandler(this.WorkerMAc_DoWork);
+            this.WorkerMAc.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.WorkerMAc_ProgressChanged);
             this.WorkerMAc.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.WorkerMAc_RunWorkerCompleted);
             // 
             // btnCancle

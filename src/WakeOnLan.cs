@@ -44,21 +44,21 @@ namespace SystemRestore
             btnSave.Enabled = false;
             btnMAC.Enabled = false;
             picprogress.Visible = true;
-            WorkerMAc.RunWorkerAsync();
+            WorkerMAc.RunWorkerAsync(txtDomine.Text);
         }
 
          private void WorkerMAc_DoWork(object sender, DoWorkEventArgs e)
          {
             try
             {
-                if (string.IsNullOrEmpty(txtDomine.Text.Trim()))
+                if (string.IsNullOrEmpty(e.Argument.ToString().Trim()))
                 {
                     MessageBox.Show("The Domain name Should not be empty", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 // The WinNT provider lists the domain's members. The schema filter keeps only
                 // computer entries.
-                DirectoryEntry root = new DirectoryEntry("WinNT://" + txtDomine.Text.Trim());
+                DirectoryEntry root = new DirectoryEntry("WinNT://" + e.Argument.ToString().Trim());
                 root.Children.SchemaFilter.Add("computer");
 
                 foreach (DirectoryEntry child in root.Children)
@@ -118,7 +118,7 @@ namespace SystemRestore
                         }
                     }
                     ListViewItem dispItem = new ListViewItem(row);
-                    lvWakeOnLan.Items.Add(dispItem);
+                    WorkerMAc.ReportProgress(0, dispItem);
                 }
             }
             catch (Exception ex)
@@ -127,6 +127,14 @@ namespace SystemRestore
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Application.Exit();
             }
+        }
+
+        /// <summary>
+        /// Adds a computer's row on the form's thread.
+        /// </summary>
+        private void WorkerMAc_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            lvWakeOnLan.Items.Add((ListViewItem)e.UserState);
         }
 
         private void WorkerMAc_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -32,8 +32,17 @@ namespace SystemRestore.Tests
         private static string[][] Search(Install install, string drive)
         {
             UI.Get<TextBox>(install, "txtDrive").Text = drive;
-            UI.Call(install, "btnSearch_Click");
-            UI.Wait(install, "workerGetFiles");
+            // As on Windows under a debugger: a control touched from the worker's thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                UI.Call(install, "btnSearch_Click");
+                UI.Wait(install, "workerGetFiles");
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
             return UI.Get<ListView>(install, "lvInstall").Items.Cast<ListViewItem>().Select(i => new[] { i.Text, i.SubItems[1].Text }).ToArray();
         }
 

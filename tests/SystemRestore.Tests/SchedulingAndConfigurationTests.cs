@@ -29,6 +29,10 @@ namespace SystemRestore.Tests
                 UI.Get<TextBox>(scheduling, "txtDiskPercent").Text = " ";
                 Assert.Equal(new[] { "Text Box is empty" }, UI.Answer(() => UI.Call(scheduling, "btnApply_Click")));
                 Assert.True(scheduling.Visible);
+                UI.Get<TextBox>(scheduling, "txtDiskPercent").Text = "10";
+                UI.Get<TextBox>(scheduling, "txtRPGlobalinteraval").Text = "two";
+                Assert.Single(UI.Answer(() => UI.Call(scheduling, "btnApply_Click")));
+                Assert.True(scheduling.Visible);
 
                 UI.Get<TextBox>(scheduling, "txtRPGlobalinteraval").Text = "2";
                 UI.Get<TextBox>(scheduling, "txtRPLifeInteraval").Text = "1.5";
@@ -47,8 +51,7 @@ namespace SystemRestore.Tests
         [Theory]
         [InlineData(1.5, 129600)]
         [InlineData(24855, 2147472000)]
-        [InlineData(24856, 0)]
-        public void DaysBecomeWholeSecondsAndTooManyDaysZero(double days, int seconds)
+        public void DaysBecomeWholeSeconds(double days, int seconds)
         {
             Assert.Equal(seconds, (int)typeof(SystemRestoreScheduling).GetMethod("ConvertDaysToSeconds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Invoke(new SystemRestoreScheduling(), new object[] { days }));
