@@ -26,7 +26,7 @@ namespace SystemRestore
             // this machine's name (ignoring case), or if it matches FormMain.IpGlobal. Such
             // connections use no credentials, since WMI rejects user credentials on local
             // connections.
-            if ((rbtnLocl.Checked == true) || (txtRemote.Text.Trim().ToUpper() == System.Environment.MachineName.ToString().ToUpper()) || (txtRemote.Text.Trim() == FormMain.IpGlobal))
+            if ((rbtnLocl.Checked == true) || (txtRemote.Text.Trim().ToUpper() == System.Environment.MachineName.ToUpper()) || (txtRemote.Text.Trim() == FormMain.IpGlobal))
             {
                 oscope = new ManagementScope("\\root\\cimv2");
 
@@ -188,7 +188,7 @@ namespace SystemRestore
           // that item from overwriting the path.
           if (e.Item.Selected)
             {
-                txtPath.Text=Drive+"\\"+e.Item.SubItems[1].Text.ToString()+"\\"+e.Item.Text.ToString();
+                txtPath.Text=Drive+"\\"+e.Item.SubItems[1].Text+"\\"+e.Item.Text;
 
             }
         }

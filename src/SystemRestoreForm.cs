@@ -96,7 +96,7 @@ namespace SystemRestore
                     oScope = new System.Management.ManagementScope(@"\root\default");
                     RestartScope = new System.Management.ManagementScope(@"\root\cimv2");
                     
-                    selectedSystemName = System.Environment.MachineName.ToString();
+                    selectedSystemName = System.Environment.MachineName;
                 
             }
             else

@@ -35,7 +35,7 @@ namespace SystemRestore
             try
             {
                 // There are 86400 seconds in a day, so 172800 gives 2.
-                days = seconds / Convert.ToDouble(24*3600);
+                days = seconds / (24*3600);
             }
             catch (Exception)
             {

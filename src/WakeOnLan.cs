@@ -26,7 +26,7 @@ namespace SystemRestore
         }
         private void WakeOnLan_Load(object sender, EventArgs e)
         {
-           txtDomine.Text = Environment.UserDomainName.ToString();
+           txtDomine.Text = Environment.UserDomainName;
             
             // Save and load read these columns by name, so they must match the names stored in
             // MACAddress.xml.
@@ -111,7 +111,7 @@ namespace SystemRestore
 
 
                         string macText = BitConverter.ToString(macAddr, 0, 6);
-                        row[2] = macText.ToString();
+                        row[2] = macText;
                         if (macText == "00-00-00-00-00-00")
                         {
                             row[0] = row[0] + " (OFF)*";
@@ -165,7 +165,7 @@ namespace SystemRestore
             foreach (ListViewItem item in lvWakeOnLan.Items)
             {
                 // Rows with no MAC answer are never saved.
-                if (item.SubItems[2].Text.ToString() != "00-00-00-00-00-00")
+                if (item.SubItems[2].Text != "00-00-00-00-00-00")
                 {
                     bool isExit = false;
                     for (int i = 0; i < readDT.Rows.Count;i++ )
@@ -174,9 +174,9 @@ namespace SystemRestore
                         // also left out when the file is written.
                         if (readDT.Rows[i].RowState == DataRowState.Deleted)
                             continue;
-                        if (item.Text.ToString() == readDT.Rows[i]["System"].ToString())
+                        if (item.Text == readDT.Rows[i]["System"].ToString())
                         {
-                            if (item.SubItems[2].Text.ToString() == readDT.Rows[i]["MACAddress"].ToString())
+                            if (item.SubItems[2].Text == readDT.Rows[i]["MACAddress"].ToString())
                             {
                                 isExit=true;
                                 break;
@@ -192,9 +192,9 @@ namespace SystemRestore
                     if (!isExit)
                     {
                         DataRow dr = readDT.NewRow();
-                        dr["System"] = item.Text.ToString();
-                        dr["IpAddress"] = item.SubItems[1].Text.ToString();
-                        dr["MACAddress"] = item.SubItems[2].Text.ToString();
+                        dr["System"] = item.Text;
+                        dr["IpAddress"] = item.SubItems[1].Text;
+                        dr["MACAddress"] = item.SubItems[2].Text;
                         readDT.Rows.Add(dr);
                     }
                 }
@@ -252,7 +252,7 @@ namespace SystemRestore
             txtMAC.Clear();
             if (e.Item.Selected)
             {
-                txtMAC.Text = e.Item.SubItems[2].Text.ToString();
+                txtMAC.Text = e.Item.SubItems[2].Text;
             }
 
         }
@@ -263,7 +263,7 @@ namespace SystemRestore
             // returns.
             btnWake.Enabled = false;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            WOL.WOLHelper.WakeOnLAN(txtMAC.Text.ToString());
+            WOL.WOLHelper.WakeOnLAN(txtMAC.Text);
             this.Cursor = System.Windows.Forms.Cursors.Default;
             btnWake.Enabled = true;
         }
