@@ -216,9 +216,6 @@ namespace SystemRestore
         {
             try
             {
-                EnumerationOptions enuminstall = new EnumerationOptions();
-                enuminstall.EnumerateDeep = false;
-                enuminstall.ReturnImmediately = false;
                 ManagementPath maneURI = new ManagementPath("Win32_Product");
                 ManagementClass manClassInstall = new ManagementClass(oscope, maneURI, null);
                 ManagementBaseObject installParam = manClassInstall.GetMethodParameters("Install");

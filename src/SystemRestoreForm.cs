@@ -262,8 +262,7 @@ namespace SystemRestore
         private void btnCreatePageCreate_Click(object sender, EventArgs e)
         {
 
-            string datetime;
-            datetime = txtCreatePoint.Text;
+            string datetime = txtCreatePoint.Text;
             // Only null or empty text is refused. A name made only of spaces is accepted.
             if(string.IsNullOrEmpty(datetime))
             {
@@ -587,10 +586,7 @@ namespace SystemRestore
         {
             try
             {
-                DateTime dateTime;
-                dateTime = new DateTime();
-                dateTime = DateTime.Parse(Datestab.Rows[poss]["date"].ToString());
-                populateListview(dateTime);
+                populateListview(DateTime.Parse(Datestab.Rows[poss]["date"].ToString()));
             }
             catch (Exception)
             { }

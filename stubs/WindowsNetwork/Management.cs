@@ -28,12 +28,6 @@ namespace System.Management
     {
     }
 
-    public class EnumerationOptions
-    {
-        public bool EnumerateDeep { get; set; }
-        public bool ReturnImmediately { get; set; }
-    }
-
     public class ObjectQuery
     {
         public ObjectQuery(string query)
