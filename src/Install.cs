@@ -137,19 +137,19 @@ namespace SystemRestore
                 // "C" entered gives Drive = 'C:'.
                 ObjectQuery getFilesQuery = new ObjectQuery("SELECT * FROM CIM_DataFile WHERE Drive = '" + Drive.Replace("\\", "\\\\").Replace("'", "\\'") + "' AND Extension = 'msi'");
                 ManagementObjectSearcher getFilesSearcher = new ManagementObjectSearcher(oscope, getFilesQuery);
-                ManagementObjectCollection InstalledFiles = getFilesSearcher.Get();           
-                ListViewItem lvii;
-                foreach (ManagementObject RemoteEntries in InstalledFiles)
+                ManagementObjectCollection msiFiles = getFilesSearcher.Get();           
+                ListViewItem fileItem;
+                foreach (ManagementObject msiFile in msiFiles)
                 {
                     // An entry whose FileName or Path is null throws here and is skipped, so it
                     // does not end the listing.
                     try
                     {
-                        lvii = new ListViewItem();
-                        lvii.Text = RemoteEntries["FileName"].ToString();
-                        lvii.SubItems.Add(RemoteEntries["Path"].ToString());
-                        lvii.ImageIndex = 0;
-                        workerGetFiles.ReportProgress(0, lvii);
+                        fileItem = new ListViewItem();
+                        fileItem.Text = msiFile["FileName"].ToString();
+                        fileItem.SubItems.Add(msiFile["Path"].ToString());
+                        fileItem.ImageIndex = 0;
+                        workerGetFiles.ReportProgress(0, fileItem);
                     }
                     catch (Exception)
                     {
@@ -216,16 +216,16 @@ namespace SystemRestore
         {
             try
             {
-                ManagementPath maneURI = new ManagementPath("Win32_Product");
-                ManagementClass manClassInstall = new ManagementClass(oscope, maneURI, null);
+                ManagementPath productPath = new ManagementPath("Win32_Product");
+                ManagementClass manClassInstall = new ManagementClass(oscope, productPath, null);
                 ManagementBaseObject installParam = manClassInstall.GetMethodParameters("Install");
                 // CIM_DataFile's FileName has no extension, so it is added back to build the
                 // package location.
-                string Exename = e.Argument + ".msi";
+                string packageLocation = e.Argument + ".msi";
                 installParam["AllUsers"] = true;
                 installParam["Options"] = " ";
-                installParam["PackageLocation"] = Exename;
-                MessageBox.Show(Exename);
+                installParam["PackageLocation"] = packageLocation;
+                MessageBox.Show(packageLocation);
                 ManagementBaseObject installresult =
                    manClassInstall.InvokeMethod("Install", installParam, null);
                 string ReturnCode = installresult["ReturnValue"].ToString();

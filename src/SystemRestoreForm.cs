@@ -262,9 +262,9 @@ namespace SystemRestore
         private void btnCreatePageCreate_Click(object sender, EventArgs e)
         {
 
-            string datetime = txtCreatePoint.Text;
+            string description = txtCreatePoint.Text;
             // Only null or empty text is refused. A name made only of spaces is accepted.
-            if(string.IsNullOrEmpty(datetime))
+            if(string.IsNullOrEmpty(description))
             {
                 MessageBox.Show("Please a name for the restore point", "Select", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
                 return;
@@ -273,10 +273,10 @@ namespace SystemRestore
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
             lblCreatingRstPoint.Visible = true;
-            bool restoreResult = Utilities.CreateRestorePoint(oScope,txtCreatePoint.Text);
+            bool createResult = Utilities.CreateRestorePoint(oScope,txtCreatePoint.Text);
             
             
-            if (restoreResult == false)
+            if (createResult == false)
             {
                 lblWelcome.Text = "Restore Creation Error";
                 lblNewPOintText.Text = "Can't create a restore point  :";
@@ -295,7 +295,7 @@ namespace SystemRestore
             pnlRestoring.Visible = false;
             lbldaytext.Text = DateTime.Now.ToLongDateString();
             // Shows the time of the click, not a time read back from the new restore point.
-            lbltimetext.Text = DateTime.Now.ToLongTimeString() + "  " + datetime;
+            lbltimetext.Text = DateTime.Now.ToLongTimeString() + "  " + description;
 
             this.Cursor = System.Windows.Forms.Cursors.Default;
 

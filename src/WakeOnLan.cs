@@ -167,7 +167,7 @@ namespace SystemRestore
                 // Rows with no MAC answer are never saved.
                 if (item.SubItems[2].Text != "00-00-00-00-00-00")
                 {
-                    bool isExit = false;
+                    bool isStored = false;
                     for (int i = 0; i < readDT.Rows.Count;i++ )
                     {
                         // Deleted rows are skipped because reading their values throws. They are
@@ -178,7 +178,7 @@ namespace SystemRestore
                         {
                             if (item.SubItems[2].Text == readDT.Rows[i]["MACAddress"].ToString())
                             {
-                                isExit=true;
+                                isStored=true;
                                 break;
                             }
                             else
@@ -189,7 +189,7 @@ namespace SystemRestore
                             }
                         }
                     }
-                    if (!isExit)
+                    if (!isStored)
                     {
                         DataRow dr = readDT.NewRow();
                         dr["System"] = item.Text;
